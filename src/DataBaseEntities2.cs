@@ -3,7 +3,6 @@ namespace MvcApplication1.Models
     using System.Data.Entity;
     using System.Data.Entity.Infrastructure;
     using System.ComponentModel.DataAnnotations.Schema;
-    using MvcApplication1.Models; 
   
     public class DataBaseEntities2: DbContext
     {
